@@ -262,7 +262,8 @@ namespace WindowsApplication1
 		}
 
 		/// <summary>
-		/// Fills empty boxes with "0", converts each box to a double, applies the test weights, and
+		/// Fills empty boxes with "0", reads each box as a number with a decimal comma whatever the
+		/// culture (text that is no number counts as 0), applies the test weights, and
 		/// writes per-test and total marks. Low-detail tests weigh 10 and the rest weigh 20. For
 		/// example, CL = 50 and CH = 30 with the others at 0 gives 500 + 600 = 1100 marks.
 		/// </summary>
@@ -311,13 +312,14 @@ namespace WindowsApplication1
 			marks3DM = 0;
 			
 			//Atribuição da Variável
-			CL = Convert.ToDouble (textBox_CL.Text.ToString());
-			CH = Convert.ToDouble (textBox_CH.Text.ToString());
-			DL = Convert.ToDouble (textBox_DL.Text.ToString());
-			DH = Convert.ToDouble (textBox_DH.Text.ToString());
-			LL = Convert.ToDouble (textBox_LL.Text.ToString());
-			LH = Convert.ToDouble (textBox_LH.Text.ToString());
-			N  = Convert.ToDouble (textBox_N.Text.ToString());
+			System.Globalization.CultureInfo virgula = new System.Globalization.CultureInfo("pt-PT");
+			Double.TryParse (textBox_CL.Text.ToString(), System.Globalization.NumberStyles.Float, virgula, out CL);
+			Double.TryParse (textBox_CH.Text.ToString(), System.Globalization.NumberStyles.Float, virgula, out CH);
+			Double.TryParse (textBox_DL.Text.ToString(), System.Globalization.NumberStyles.Float, virgula, out DL);
+			Double.TryParse (textBox_DH.Text.ToString(), System.Globalization.NumberStyles.Float, virgula, out DH);
+			Double.TryParse (textBox_LL.Text.ToString(), System.Globalization.NumberStyles.Float, virgula, out LL);
+			Double.TryParse (textBox_LH.Text.ToString(), System.Globalization.NumberStyles.Float, virgula, out LH);
+			Double.TryParse (textBox_N.Text.ToString(),  System.Globalization.NumberStyles.Float, virgula, out N);
 
 			//Cálculo dos valores
 			CL = (CL*10);

@@ -86,18 +86,23 @@ namespace WindowsApplication1.Tests
 			}
 		}
 
-		[Fact]
-		public void Calculate_ReadsDecimalCommaUnderPortugueseCulture()
+		[Theory]
+		[InlineData("pt-PT")]
+		[InlineData("en-US")]
+		public void Calculate_ReadsDecimalCommaWhateverTheCulture(string name)
 		{
 			var culture = Thread.CurrentThread.CurrentCulture;
-			Thread.CurrentThread.CurrentCulture = new CultureInfo("pt-PT");
+			Thread.CurrentThread.CurrentCulture = new CultureInfo(name);
 			try
 			{
 				using (var form = Open())
 				{
 					Get<TextBox>(form, "textBox_CL").Text = "12,5";
+					Get<TextBox>(form, "textBox_CH").Text = ",";
 					Get<Button>(form, "button_Calcular").PerformClick();
 					Assert.Equal("125 marks", Get<Label>(form, "label_Result_CL").Text);
+					Assert.Equal("0 marks", Get<Label>(form, "label_Result_CH").Text);
+					Assert.Equal("125 marks", Get<Label>(form, "label_3DMResult").Text);
 				}
 			}
 			finally
