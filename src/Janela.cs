@@ -371,7 +371,7 @@ namespace WindowsApplication1
 			this.WindowState = FormWindowState.Minimized; //Envio para a Tray
 		}
 
-		private void linkLabel1_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
+		private void linkLabel_Run3DM01_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
 			// The bare file name is resolved against the working directory and the search path. If
 			// it is not found there, Process.Start throws.
@@ -815,7 +815,7 @@ namespace WindowsApplication1
 			this.linkLabel_Run3DM01.TabStop = true;
 			this.linkLabel_Run3DM01.Text = "Run 3DMark2001";
 			this.linkLabel_Run3DM01.VisitedLinkColor = System.Drawing.Color.White;
-			this.linkLabel_Run3DM01.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel1_LinkClicked);
+			this.linkLabel_Run3DM01.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel_Run3DM01_LinkClicked);
 			// 
 			// Janela
 			// 
