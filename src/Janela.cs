@@ -55,7 +55,7 @@ namespace WindowsApplication1
 			InitializeComponent();
 		}
 
-		private void textBox_CL_TextChanged(object sender, System.EventArgs e)
+		private void textBox_TextChanged(object sender, System.EventArgs e)
 		{
 			// All seven boxes have this handler attached, so the two buttons are re-evaluated
 			// whenever any box's text changes. Both buttons start disabled in the designer.
@@ -499,7 +499,7 @@ namespace WindowsApplication1
 			this.textBox_CL.Name = "textBox_CL";
 			this.textBox_CL.Size = new System.Drawing.Size(100, 18);
 			this.textBox_CL.TabIndex = 0;
-			this.textBox_CL.TextChanged += new System.EventHandler(this.textBox_CL_TextChanged);
+			this.textBox_CL.TextChanged += new System.EventHandler(this.textBox_TextChanged);
 			this.textBox_CL.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox_CL_KeyPress);
 			this.textBox_CL.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox_CL_KeyDown);
 			// 
@@ -510,7 +510,7 @@ namespace WindowsApplication1
 			this.textBox_CH.Name = "textBox_CH";
 			this.textBox_CH.Size = new System.Drawing.Size(100, 18);
 			this.textBox_CH.TabIndex = 1;
-			this.textBox_CH.TextChanged += new System.EventHandler(this.textBox_CL_TextChanged);
+			this.textBox_CH.TextChanged += new System.EventHandler(this.textBox_TextChanged);
 			this.textBox_CH.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox_CH_KeyPress);
 			this.textBox_CH.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox_CH_KeyDown);
 			// 
@@ -521,7 +521,7 @@ namespace WindowsApplication1
 			this.textBox_DL.Name = "textBox_DL";
 			this.textBox_DL.Size = new System.Drawing.Size(100, 18);
 			this.textBox_DL.TabIndex = 2;
-			this.textBox_DL.TextChanged += new System.EventHandler(this.textBox_CL_TextChanged);
+			this.textBox_DL.TextChanged += new System.EventHandler(this.textBox_TextChanged);
 			this.textBox_DL.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox_DL_KeyPress);
 			this.textBox_DL.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox_DL_KeyDown);
 			// 
@@ -532,7 +532,7 @@ namespace WindowsApplication1
 			this.textBox_DH.Name = "textBox_DH";
 			this.textBox_DH.Size = new System.Drawing.Size(100, 18);
 			this.textBox_DH.TabIndex = 3;
-			this.textBox_DH.TextChanged += new System.EventHandler(this.textBox_CL_TextChanged);
+			this.textBox_DH.TextChanged += new System.EventHandler(this.textBox_TextChanged);
 			this.textBox_DH.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox_DH_KeyPress);
 			this.textBox_DH.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox_DH_KeyDown);
 			// 
@@ -543,7 +543,7 @@ namespace WindowsApplication1
 			this.textBox_LL.Name = "textBox_LL";
 			this.textBox_LL.Size = new System.Drawing.Size(100, 18);
 			this.textBox_LL.TabIndex = 4;
-			this.textBox_LL.TextChanged += new System.EventHandler(this.textBox_CL_TextChanged);
+			this.textBox_LL.TextChanged += new System.EventHandler(this.textBox_TextChanged);
 			this.textBox_LL.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox_LL_KeyPress);
 			this.textBox_LL.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox_LL_KeyDown);
 			// 
@@ -554,7 +554,7 @@ namespace WindowsApplication1
 			this.textBox_LH.Name = "textBox_LH";
 			this.textBox_LH.Size = new System.Drawing.Size(100, 18);
 			this.textBox_LH.TabIndex = 5;
-			this.textBox_LH.TextChanged += new System.EventHandler(this.textBox_CL_TextChanged);
+			this.textBox_LH.TextChanged += new System.EventHandler(this.textBox_TextChanged);
 			this.textBox_LH.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox_LH_KeyPress);
 			this.textBox_LH.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox_LH_KeyDown);
 			// 
@@ -635,7 +635,7 @@ namespace WindowsApplication1
 			this.textBox_N.Name = "textBox_N";
 			this.textBox_N.Size = new System.Drawing.Size(100, 18);
 			this.textBox_N.TabIndex = 13;
-			this.textBox_N.TextChanged += new System.EventHandler(this.textBox_CL_TextChanged);
+			this.textBox_N.TextChanged += new System.EventHandler(this.textBox_TextChanged);
 			this.textBox_N.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox_N_KeyPress);
 			this.textBox_N.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox_N_KeyDown);
 			// 
