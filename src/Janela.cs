@@ -313,13 +313,13 @@ namespace WindowsApplication1
 			
 			//Atribuição da Variável
 			System.Globalization.CultureInfo virgula = new System.Globalization.CultureInfo("pt-PT");
-			Double.TryParse (textBox_CL.Text.ToString(), System.Globalization.NumberStyles.Float, virgula, out CL);
-			Double.TryParse (textBox_CH.Text.ToString(), System.Globalization.NumberStyles.Float, virgula, out CH);
-			Double.TryParse (textBox_DL.Text.ToString(), System.Globalization.NumberStyles.Float, virgula, out DL);
-			Double.TryParse (textBox_DH.Text.ToString(), System.Globalization.NumberStyles.Float, virgula, out DH);
-			Double.TryParse (textBox_LL.Text.ToString(), System.Globalization.NumberStyles.Float, virgula, out LL);
-			Double.TryParse (textBox_LH.Text.ToString(), System.Globalization.NumberStyles.Float, virgula, out LH);
-			Double.TryParse (textBox_N.Text.ToString(),  System.Globalization.NumberStyles.Float, virgula, out N);
+			Double.TryParse (textBox_CL.Text, System.Globalization.NumberStyles.Float, virgula, out CL);
+			Double.TryParse (textBox_CH.Text, System.Globalization.NumberStyles.Float, virgula, out CH);
+			Double.TryParse (textBox_DL.Text, System.Globalization.NumberStyles.Float, virgula, out DL);
+			Double.TryParse (textBox_DH.Text, System.Globalization.NumberStyles.Float, virgula, out DH);
+			Double.TryParse (textBox_LL.Text, System.Globalization.NumberStyles.Float, virgula, out LL);
+			Double.TryParse (textBox_LH.Text, System.Globalization.NumberStyles.Float, virgula, out LH);
+			Double.TryParse (textBox_N.Text,  System.Globalization.NumberStyles.Float, virgula, out N);
 
 			//Cálculo dos valores
 			CL = (CL*10);
