@@ -98,12 +98,12 @@ namespace WindowsApplication1
 			// Set to 1 once the current text already holds a comma, so a second comma can be
 			// refused.
 			int flag = 0;
-			char[] CLV = textBox_CL.Text.ToCharArray();
+			char[] chars = textBox_CL.Text.ToCharArray();
             
 			if (textBox_CL.Text.Length > 0)
 			{
-				for (int i=0; i < CLV.Length; i++)
-					if (CLV[i] == ',' && flag == 0)
+				for (int i=0; i < chars.Length; i++)
+					if (chars[i] == ',' && flag == 0)
 						flag = 1;
 			}
             
@@ -126,12 +126,12 @@ namespace WindowsApplication1
 		private void textBox_CH_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
 			int flag = 0;
-			char[] CLV = textBox_CH.Text.ToCharArray();
+			char[] chars = textBox_CH.Text.ToCharArray();
             
 			if (textBox_CH.Text.Length > 0)
 			{
-				for (int i=0; i < CLV.Length; i++)
-					if (CLV[i] == ',' && flag == 0)
+				for (int i=0; i < chars.Length; i++)
+					if (chars[i] == ',' && flag == 0)
 						flag = 1;
 			}
             
@@ -149,12 +149,12 @@ namespace WindowsApplication1
 		private void textBox_DL_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
 			int flag = 0;
-			char[] CLV = textBox_DL.Text.ToCharArray();
+			char[] chars = textBox_DL.Text.ToCharArray();
             
 			if (textBox_DL.Text.Length > 0)
 			{
-				for (int i=0; i < CLV.Length; i++)
-					if (CLV[i] == ',' && flag == 0)
+				for (int i=0; i < chars.Length; i++)
+					if (chars[i] == ',' && flag == 0)
 						flag = 1;
 			}
             
@@ -172,12 +172,12 @@ namespace WindowsApplication1
 		private void textBox_DH_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
 			int flag = 0;
-			char[] CLV = textBox_DH.Text.ToCharArray();
+			char[] chars = textBox_DH.Text.ToCharArray();
             
 			if (textBox_DH.Text.Length > 0)
 			{
-				for (int i=0; i < CLV.Length; i++)
-					if (CLV[i] == ',' && flag == 0)
+				for (int i=0; i < chars.Length; i++)
+					if (chars[i] == ',' && flag == 0)
 						flag = 1;
 			}
             
@@ -195,12 +195,12 @@ namespace WindowsApplication1
 		private void textBox_LL_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
 			int flag = 0;
-			char[] CLV = textBox_LL.Text.ToCharArray();
+			char[] chars = textBox_LL.Text.ToCharArray();
             
 			if (textBox_LL.Text.Length > 0)
 			{
-				for (int i=0; i < CLV.Length; i++)
-					if (CLV[i] == ',' && flag == 0)
+				for (int i=0; i < chars.Length; i++)
+					if (chars[i] == ',' && flag == 0)
 						flag = 1;
 			}
             
@@ -218,12 +218,12 @@ namespace WindowsApplication1
 		private void textBox_LH_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
 			int flag = 0;
-			char[] CLV = textBox_LH.Text.ToCharArray();
+			char[] chars = textBox_LH.Text.ToCharArray();
             
 			if (textBox_LH.Text.Length > 0)
 			{
-				for (int i=0; i < CLV.Length; i++)
-					if (CLV[i] == ',' && flag == 0)
+				for (int i=0; i < chars.Length; i++)
+					if (chars[i] == ',' && flag == 0)
 						flag = 1;
 			}
             
@@ -241,12 +241,12 @@ namespace WindowsApplication1
 		private void textBox_N_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
 			int flag = 0;
-			char[] CLV = textBox_N.Text.ToCharArray();
+			char[] chars = textBox_N.Text.ToCharArray();
             
 			if (textBox_N.Text.Length > 0)
 			{
-				for (int i=0; i < CLV.Length; i++)
-					if (CLV[i] == ',' && flag == 0)
+				for (int i=0; i < chars.Length; i++)
+					if (chars[i] == ',' && flag == 0)
 						flag = 1;
 			}
             
